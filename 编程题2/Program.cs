@@ -12,11 +12,11 @@ namespace 编程题2
             thread1.Name = "窗口一";
             Thread thread2 = new Thread(new ThreadStart(testThread.SellTicket));
             thread2.Name = "窗口二";
-            Thread thread0 = new Thread(new ThreadStart(testThread.SellTicket));
-            thread0.Name = "窗口三";
+            Thread thread3 = new Thread(new ThreadStart(testThread.SellTicket));
+            thread3.Name = "窗口三";
             thread1.Start();
             thread2.Start();
-            thread0.Start();
+            thread3.Start();
         }
     }
 }
