@@ -6,13 +6,13 @@ namespace x2_2
     {
         static void Main(string[] args)
         {
-            double i = 0, temp = 1;
+            double sum = 0, temp = 1;
             for (int n = 1; n <= 20; n++)
             {
                 // temp carries the previous n!, so each term needs one multiply.
-                temp *= n; i += temp; 
+                temp *= n; sum += temp; 
             }
-            Console.WriteLine("1!+2!+...+20!=" + i);
+            Console.WriteLine("1!+2!+...+20!=" + sum);
             Console.ReadLine();
         }
     }
