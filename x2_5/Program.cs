@@ -6,20 +6,20 @@ namespace x2_5
     {
         static void Main(string[] args)
         {
-            int[,] arrayMat1 = {{ 1, 2, 3 }, { 4, 5, 6 } };
-            // Transposed shape is 3 rows by 2 columns, so arrayMat1[row, col] lands at array2[col,
+            int[,] array1 = {{ 1, 2, 3 }, { 4, 5, 6 } };
+            // Transposed shape is 3 rows by 2 columns, so array1[row, col] lands at array2[col,
             // row]; for example, 6 at [1,2] moves to [2,1].
             int[,] array2 = new int[3, 2];
             Console.WriteLine("原数组是： ");
-            //遍历原来的arrayMat1数组,并且把他转换后的值保存到array2中
+            //遍历原来的array1数组,并且把他转换后的值保存到array2中
             for (int row = 0; row <= 1; row++)
             {
                 for (int col = 0; col <= 2; col++)
                 {
                     //打印原数组
-                    Console.Write(arrayMat1[row, col] + " ");
+                    Console.Write(array1[row, col] + " ");
                     //转换，把结果保存到array2中
-                    array2[col, row] = arrayMat1[row, col];
+                    array2[col, row] = array1[row, col];
                 }
                 Console.WriteLine();
             }
